@@ -1,0 +1,17 @@
+namespace ZalteRia.My
+{
+    internal sealed partial class MyApplication
+    {
+        [global::System.STAThread()]
+        internal static void Main(string[] Args)
+        {
+            global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+            new MyApplication().Run(Args);
+        }
+
+        protected override void OnCreateMainForm()
+        {
+            MainForm = MyProject.Forms.Form1;
+        }
+    }
+}
