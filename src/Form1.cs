@@ -237,7 +237,7 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
                 Image image = Image.FromStream(responseStream);
                 ToolStripSplitButton1.Image = image;
@@ -316,7 +316,7 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
                 Image image = Image.FromStream(responseStream);
                 ToolStripSplitButton1.Image = image;
@@ -390,7 +390,7 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
                 Image image = Image.FromStream(responseStream);
                 DictionaryToolStripMenuItem.Image = image;
@@ -437,7 +437,7 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
 
                 Image image = Image.FromStream(responseStream);
@@ -558,7 +558,7 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
                 Image image = Image.FromStream(responseStream);
                 ToolStripSplitButton1.Image = image;
@@ -582,7 +582,7 @@ namespace ZalteRia
                 {
                     string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                     var request = WebRequest.Create(imageUrl);
-                    var response = (HttpWebResponse)request.GetResponse();
+                    using var response = (HttpWebResponse)request.GetResponse();
                     var responseStream = response.GetResponseStream();
 
                     Image image = Image.FromStream(responseStream);
@@ -614,7 +614,7 @@ namespace ZalteRia
                 {
                     string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                     var request = WebRequest.Create(imageUrl);
-                    var response = (HttpWebResponse)request.GetResponse();
+                    using var response = (HttpWebResponse)request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     Image image = Image.FromStream(responseStream);
                     ToolStripButton8.Image = image;
@@ -624,12 +624,11 @@ namespace ZalteRia
 
 
 
-            var baseUri1 = new Uri(Book1.ToolTipText);
-            if (baseUri1.HostNameType == UriHostNameType.Dns)
+            if (Uri.TryCreate(Book1.ToolTipText, UriKind.Absolute, out var baseUri1) && baseUri1.HostNameType == UriHostNameType.Dns)
             {
                 string imageUrl = "http://" + baseUri1.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
 
                 Image image = Image.FromStream(responseStream);
@@ -638,12 +637,11 @@ namespace ZalteRia
             }
 
 
-            var baseUri2 = new Uri(Book2.ToolTipText);
-            if (baseUri2.HostNameType == UriHostNameType.Dns)
+            if (Uri.TryCreate(Book2.ToolTipText, UriKind.Absolute, out var baseUri2) && baseUri2.HostNameType == UriHostNameType.Dns)
             {
                 string imageUrl = "http://" + baseUri2.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
 
                 Image image = Image.FromStream(responseStream);
@@ -653,12 +651,11 @@ namespace ZalteRia
             }
 
 
-            var baseUri3 = new Uri(Book3.ToolTipText);
-            if (baseUri3.HostNameType == UriHostNameType.Dns)
+            if (Uri.TryCreate(Book3.ToolTipText, UriKind.Absolute, out var baseUri3) && baseUri3.HostNameType == UriHostNameType.Dns)
             {
                 string imageUrl = "http://" + baseUri3.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
 
                 Image image = Image.FromStream(responseStream);
@@ -668,12 +665,11 @@ namespace ZalteRia
             }
 
 
-            var baseUri4 = new Uri(Book4.ToolTipText);
-            if (baseUri4.HostNameType == UriHostNameType.Dns)
+            if (Uri.TryCreate(Book4.ToolTipText, UriKind.Absolute, out var baseUri4) && baseUri4.HostNameType == UriHostNameType.Dns)
             {
                 string imageUrl = "http://" + baseUri4.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
 
                 Image image = Image.FromStream(responseStream);
@@ -685,7 +681,7 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri5.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
                 Image image = Image.FromStream(responseStream);
                 DictionaryToolStripMenuItem.Image = image;
@@ -702,7 +698,7 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
                 Image image = Image.FromStream(responseStream);
                 DictionaryToolStripMenuItem.Image = image;
@@ -712,7 +708,7 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri2.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
                 Image image = Image.FromStream(responseStream);
                 TranslaterToolStripMenuItem.Image = image;
@@ -731,7 +727,7 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
                 Image image = Image.FromStream(responseStream);
                 ToolStripSplitButton1.Image = image;
@@ -761,7 +757,7 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
 
                 Image image = Image.FromStream(responseStream);
@@ -817,7 +813,7 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
 
                 Image image = Image.FromStream(responseStream);
@@ -878,7 +874,7 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
+                using var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
                 Image image = Image.FromStream(responseStream);
                 GoogleToolStripMenuItem.Image = image;
