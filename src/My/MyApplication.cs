@@ -13,5 +13,12 @@ namespace ZalteRia.My
         {
             MainForm = MyProject.Forms.Form1;
         }
+
+        protected override void OnShutdown()
+        {
+            if (SaveMySettingsOnExit)
+                MySettings.Default.Save();
+            base.OnShutdown();
+        }
     }
 }

@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using ZalteRia.My;
@@ -32,6 +34,28 @@ namespace ZalteRia.Tests
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        // The program from its own start, with what the user does once the main window shows.
+        protected static Form1 RunProgram(Action<Form1> user)
+        {
+            var form = MyProject.Forms.Form1;
+            form.Shown += (sender, e) => user(form);
+            new MyApplication().Run(new string[0]);
+            return form;
+        }
+
+        protected static void GoTo(Form1 form, string address)
+        {
+            form.ToolStripComboBox1.Text = address;
+            typeof(ToolStripControlHost).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.ToolStripComboBox1, new object[] { new KeyEventArgs(Keys.Return) });
+        }
+
+        protected static void Wait(int milliseconds)
+        {
+            var clock = Stopwatch.StartNew();
+            while (clock.ElapsedMilliseconds < milliseconds)
+                Application.DoEvents();
         }
 
         public void Dispose()
