@@ -403,6 +403,7 @@ namespace ZalteRia
             ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
             ExitToolStripMenuItem.Size = new System.Drawing.Size(123, 22);
             ExitToolStripMenuItem.Text = "Exit";
+            ExitToolStripMenuItem.Click += new System.EventHandler(ToolStripButton9_Click);
             // 
             // EditToolStripMenuItem
             // 
@@ -487,6 +488,7 @@ namespace ZalteRia
             Book3.Name = "Book3";
             Book3.Size = new System.Drawing.Size(182, 22);
             Book3.Text = "Bookmark3";
+            Book3.Click += new System.EventHandler(Book3_Click);
             // 
             // RenameToolStripMenuItem1
             // 
@@ -506,6 +508,7 @@ namespace ZalteRia
             Book4.Name = "Book4";
             Book4.Size = new System.Drawing.Size(182, 22);
             Book4.Text = "Bookmark4";
+            Book4.Click += new System.EventHandler(Book4_Click);
             // 
             // RenameToolStripMenuItem2
             // 

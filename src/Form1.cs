@@ -503,14 +503,31 @@ namespace ZalteRia
             WebBrowser1.Navigate(Book2.ToolTipText);
         }
 
+        private void Book3_Click(object sender, EventArgs e)
+        {
+            WebBrowser1.Navigate(Book3.ToolTipText);
+        }
+
+        private void Book4_Click(object sender, EventArgs e)
+        {
+            WebBrowser1.Navigate(Book4.ToolTipText);
+        }
+
         private void ExtensionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
 
         private void ClearAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MySettings.Default.Book1.Remove(10);
-            MySettings.Default.Empty1.Remove(10);
+            foreach (var Book in new[] { Book1, Book2, Book3, Book4, Book5 })
+            {
+                MySettings.Default[Book.Name] = "";
+                MySettings.Default[Book.Name.Replace("Book", "Empty")] = "";
+                Book.Text = "";
+                Book.ToolTipText = "";
+                Book.Image = null;
+            }
+            MySettings.Default.Save();
         }
 
         private void Timer2_Tick_2(object sender, EventArgs e)
@@ -519,6 +536,7 @@ namespace ZalteRia
 
         private void ClearAllBookmarksToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ClearAllToolStripMenuItem_Click(sender, e);
         }
 
         private void RenameToolStripMenuItem_Click(object sender, EventArgs e)
