@@ -725,6 +725,7 @@ namespace ZalteRia
             Panel1.Name = "Panel1";
             Panel1.Size = new System.Drawing.Size(294, 149);
             Panel1.TabIndex = 24;
+            Panel1.Visible = false;
             // 
             // TabControl1
             // 
@@ -940,8 +941,8 @@ namespace ZalteRia
             ClientSize = new System.Drawing.Size(906, 512);
             ContextMenuStrip = ContextMenuStrip2;
             Controls.Add(Panel2);
-            Controls.Add(TabControl1);
             Controls.Add(Panel1);
+            Controls.Add(TabControl1);
             Controls.Add(Button2);
             Controls.Add(Button1);
             Controls.Add(ProgressBar1);

@@ -1,3 +1,4 @@
+using System.Drawing;
 using Xunit;
 using ZalteRia.My;
 
@@ -14,7 +15,7 @@ namespace ZalteRia.Tests
             GoTo(form, "http://liked.example/page");
 
             form.RenameToolStripMenuItem.PerformClick();
-            Assert.True(form.Panel1.Visible);
+            Assert.Same(form.Panel1, form.GetChildAtPoint(form.Panel1.Location + new Size(1, 1)));
             form.TextBox1.Text = "Liked page";
             form.Button1.PerformClick();
             form.Button2.PerformClick();

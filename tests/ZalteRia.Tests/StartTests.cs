@@ -19,8 +19,10 @@ namespace ZalteRia.Tests
             MySettings.Default.Reload();
 
             var form = Start();
+            Wait(300);
 
             Assert.True(form.Visible);
+            Assert.NotNull(form.GoogleToolStripMenuItem.Image);
             Assert.Equal("Saved one", form.Book1.Text);
             Assert.Equal("http://saved.example/one", form.Book1.ToolTipText);
             Assert.Equal("", form.Book2.ToolTipText);
