@@ -23,8 +23,6 @@ namespace ZalteRia.Tests
 
         protected BrowserTest()
         {
-            if (Directory.Exists(SettingsFolder))
-                Directory.Delete(SettingsFolder, true);
             MySettings.Default.Reload();
         }
 
@@ -63,6 +61,8 @@ namespace ZalteRia.Tests
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 form.Dispose();
             Application.DoEvents();
+            if (Directory.Exists(SettingsFolder))
+                Directory.Delete(SettingsFolder, true);
         }
     }
 }
