@@ -1,7 +1,8 @@
 // Stand-in for the WebKit engine that Mono's WinForms WebBrowser loads when MONO_BROWSER_ENGINE=webkit
 // (Mono has no browser engine on this machine). It draws nothing and runs no scripts and has no DOM:
 // it fetches each page over HTTP with WebRequest (so through http_proxy), takes its <title>, keeps a
-// back/forward list, and raises the engine's load events in order on the caller's thread.
+// back/forward list, and raises the engine's load events in order from the UI thread's message loop, after
+// the call that asked for the load has returned.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -20,6 +21,7 @@ namespace Mono.WebKit
         private const string ErrorTitle = "Internet Explorer cannot display the webpage";
         private readonly Document document = new Document();
         private readonly Navigation navigation;
+        private Control control;
 
         public WebBrowser()
         {
@@ -30,34 +32,40 @@ namespace Mono.WebKit
         {
             // WinForms' DocumentTitle reads only a document that its Document getter made after the load
             // finished: have it made before the program's own DocumentCompleted handlers run.
-            if (Control.FromHandle(handle) is System.Windows.Forms.WebBrowser control)
-                control.DocumentCompleted += (sender, e) => { _ = control.Document; };
+            control = Control.FromHandle(handle);
+            if (control is System.Windows.Forms.WebBrowser browser)
+                browser.DocumentCompleted += (sender, e) => { _ = browser.Document; };
             return true;
         }
 
-        internal void Open(string url)
+        internal void Post(string url) => control.BeginInvoke(new Action(() => Open(url)));
+
+        private void Open(string url)
         {
-            var started = new LoadStartedEventArgs(url, "");
+            // An address that is no URL ends in the error page; the events carry only addresses that parse.
+            string address = Uri.TryCreate(url, UriKind.Absolute, out _) ? url : "about:blank";
+            var started = new LoadStartedEventArgs(address, "");
             LoadStarted?.Invoke(this, started);
             if (started.Cancel)
                 return;
-            string page;
+            string page = "";
             try
             {
-                using (var response = WebRequest.Create(url).GetResponse())
-                using (var reader = new StreamReader(response.GetResponseStream()))
-                    page = reader.ReadToEnd();
+                if (url != "about:blank")
+                    using (var response = WebRequest.Create(url).GetResponse())
+                    using (var reader = new StreamReader(response.GetResponseStream()))
+                        page = reader.ReadToEnd();
             }
             catch (System.Exception ex) when (ex is WebException || ex is NotSupportedException || ex is UriFormatException)
             {
                 page = "<title>" + ErrorTitle + "</title>";
             }
             ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(page.Length, page.Length));
-            document.Url = url;
+            document.Url = address;
             document.Title = WebUtility.HtmlDecode(Regex.Match(page, "<title>(.*?)</title>", RegexOptions.IgnoreCase | RegexOptions.Singleline).Groups[1].Value.Trim());
-            LoadCommited?.Invoke(this, new LoadCommitedEventArgs(url));
+            LoadCommited?.Invoke(this, new LoadCommitedEventArgs(address));
             StatusChanged?.Invoke(this, new StatusChangedEventArgs("Done", 0));
-            LoadFinished?.Invoke(this, new LoadFinishedEventArgs(url));
+            LoadFinished?.Invoke(this, new LoadFinishedEventArgs(address));
         }
 
         public IDocument Document => document;
@@ -116,19 +124,21 @@ namespace Mono.WebKit
 
         public void Go(string url)
         {
-            if (!Uri.TryCreate(url, UriKind.Absolute, out _))
+            if (url == "")
+                url = "about:blank";
+            else if (!Uri.TryCreate(url, UriKind.Absolute, out _))
                 url = "http://" + url;
             history.RemoveRange(current + 1, history.Count - current - 1);
             history.Add(url);
             current = history.Count - 1;
-            browser.Open(url);
+            browser.Post(url);
         }
 
         public bool Back()
         {
             if (!CanGoBack)
                 return false;
-            browser.Open(history[--current]);
+            browser.Post(history[--current]);
             return true;
         }
 
@@ -136,14 +146,14 @@ namespace Mono.WebKit
         {
             if (!CanGoForward)
                 return false;
-            browser.Open(history[++current]);
+            browser.Post(history[++current]);
             return true;
         }
 
         public void Reload()
         {
             if (current >= 0)
-                browser.Open(history[current]);
+                browser.Post(history[current]);
         }
 
         public void Reload(ReloadOption option) => Reload();

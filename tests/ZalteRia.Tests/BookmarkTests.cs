@@ -40,6 +40,7 @@ namespace ZalteRia.Tests
             var form = Start();
 
             form.Book3.PerformClick();
+            WaitForLoad(form);
 
             Assert.Equal("http://third.example/", form.WebBrowser1.Url.ToString());
         }

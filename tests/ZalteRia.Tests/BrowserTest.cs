@@ -30,7 +30,7 @@ namespace ZalteRia.Tests
         {
             var form = MyProject.Forms.Form1;
             form.Show();
-            Application.DoEvents();
+            WaitForLoad(form);
             return form;
         }
 
@@ -47,6 +47,16 @@ namespace ZalteRia.Tests
         {
             form.ToolStripComboBox1.Text = address;
             typeof(ToolStripControlHost).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.ToolStripComboBox1, new object[] { new KeyEventArgs(Keys.Return) });
+            WaitForLoad(form);
+        }
+
+        // The engine loads from the message loop, after the call returns: wait, as the program does, until the
+        // page has completed.
+        protected static void WaitForLoad(Form1 form)
+        {
+            var clock = Stopwatch.StartNew();
+            while (form.WebBrowser1.IsBusy && clock.ElapsedMilliseconds < 10000)
+                Application.DoEvents();
         }
 
         protected static void Wait(int milliseconds)

@@ -18,6 +18,7 @@ namespace ZalteRia.Tests
             options.TextBox1.Text = "http://new-home.example/";
             options.Button1.PerformClick();
             form.ToolStripButton3.PerformClick();
+            WaitForLoad(form);
 
             Assert.True(options.IsDisposed);
             Assert.Equal("http://new-home.example/", form.WebBrowser1.Url.ToString());

@@ -34,14 +34,18 @@ namespace ZalteRia.Tests
             var form = Start();
             form.ToolStripComboBox1.Text = "http://one.example/";
             form.ToolStripButton4.PerformClick();
+            WaitForLoad(form);
             GoTo(form, "http://two.example/");
 
             form.ToolStripButton1.PerformClick();
+            WaitForLoad(form);
             Assert.Equal("one.example/ - Elsadex WebBrowser", form.Text);
             form.ToolStripButton2.PerformClick();
+            WaitForLoad(form);
             Assert.Equal("two.example/ - Elsadex WebBrowser", form.Text);
             form.UndoToolStripMenuItem.PerformClick();
             form.ToolStripButton5.PerformClick();
+            WaitForLoad(form);
             Assert.Equal("http://one.example/", form.ToolStripComboBox1.Text);
         }
 
@@ -52,18 +56,22 @@ namespace ZalteRia.Tests
             var form = Start();
 
             form.ToolStripButton3.PerformClick();
+            WaitForLoad(form);
 
             Assert.Equal("http://home.example/start", form.WebBrowser1.Url.ToString());
         }
 
         [Fact]
-        public void APageThatCannotBeFetchedGetsTheBrowsersOwnErrorCaption()
+        public void AnEmptyAddressLoadsABlankPageAndOneThatIsNoUrlGetsTheBrowsersOwnErrorCaption()
         {
             var form = Start();
 
-            GoTo(form, "file:///nowhere/missing.html");
-            Wait(300);
+            GoTo(form, "");
+            Assert.Equal("about:blank", form.WebBrowser1.Url.ToString());
+            Assert.Equal("about:blank", form.ToolStripComboBox1.Text);
 
+            GoTo(form, "two words");
+            Wait(300);
             Assert.Equal("Elsadex WebBrowser Cannot Find Webpage - Elsadex WebBrowser", form.Text);
         }
 
@@ -73,6 +81,7 @@ namespace ZalteRia.Tests
             var form = Start();
 
             form.CheckForUpdatesToolStripMenuItem.PerformClick();
+            WaitForLoad(form);
 
             Assert.Equal("http://updates.example/browser-updates.php", form.ToolStripComboBox1.Text);
         }

@@ -12,6 +12,7 @@ namespace ZalteRia.Tests
             form.ToolStripComboBox2.Text = "red apples";
 
             form.ToolStripButton7.PerformClick();
+            WaitForLoad(form);
             Wait(300);
 
             Assert.Equal("Yahoo", form.ToolStripSplitButton1.Text);

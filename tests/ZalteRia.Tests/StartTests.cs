@@ -25,6 +25,7 @@ namespace ZalteRia.Tests
             Assert.NotNull(form.GoogleToolStripMenuItem.Image);
             Assert.Equal("Saved one", form.Book1.Text);
             Assert.Equal("http://saved.example/one", form.Book1.ToolTipText);
+            Assert.NotNull(form.Book1.Image);
             Assert.Equal("", form.Book2.ToolTipText);
             Assert.Equal("http://home.example/", MyProject.Forms.Options.TextBox1.Text);
             Assert.Contains(form.HistoryToolStripMenuItem.DropDownItems.Cast<ToolStripItem>(), item => item.Text == "Saved page" && item.ToolTipText == "http://saved.example/page");
