@@ -1,6 +1,7 @@
 #!/usr/bin/env python3
 """Stand-in for the web, which this machine can't reach: an HTTP proxy on 127.0.0.1 that answers for
-every host. /favicon.ico gets a blank placeholder icon; every other URL gets an HTML page whose <title>
+every host. A host under the reserved .invalid domain never resolves, so it gets 502 Bad Gateway, as from
+a real proxy. /favicon.ico gets a blank placeholder icon; every other URL gets an HTML page whose <title>
 names its host, path and query, so that each address gives its own page.
 Programs reach it through http_proxy=http://127.0.0.1:PORT. Usage: web.py [PORT]"""
 import html
@@ -15,6 +16,9 @@ ICON = open(os.path.join(os.path.dirname(os.path.abspath(__file__)), 'favicon.ic
 class Handler(http.server.BaseHTTPRequestHandler):
     def do_GET(self):
         url = urlsplit(self.path)  # a proxy is asked for the whole URL
+        if (url.hostname or '').endswith('.invalid'):
+            self.send_error(502)
+            return
         if url.path == '/favicon.ico':
             body, kind = ICON, 'image/x-icon'
         else:

@@ -38,7 +38,19 @@ namespace Mono.WebKit
             return true;
         }
 
-        internal void Post(string url) => control.BeginInvoke(new Action(() => Open(url)));
+        // Mono keeps an exception of a BeginInvoke call for an EndInvoke that nobody makes: hand it on, as an
+        // engine's event from the message loop does.
+        internal void Post(string url) => control.BeginInvoke(new Action(() =>
+        {
+            try
+            {
+                Open(url);
+            }
+            catch (System.Exception ex)
+            {
+                Application.OnThreadException(ex);
+            }
+        }));
 
         private void Open(string url)
         {
