@@ -62,10 +62,16 @@ namespace ZalteRia
                 {
                     string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                     var request = WebRequest.Create(imageUrl);
-                    var response = (HttpWebResponse)request.GetResponse();
-                    var responseStream = response.GetResponseStream();
-
-                    Image image = Image.FromStream(responseStream);
+                    Image image = null;
+                    try
+                    {
+                        using var response = (HttpWebResponse)request.GetResponse();
+                        var responseStream = response.GetResponseStream();
+                        image = Image.FromStream(responseStream);
+                    }
+                    catch (WebException)
+                    {
+                    }
                     ToolStripButton8.Image = image;
                     var Item = new ToolStripMenuItem();
                     Item.ToolTipText = WebBrowser1.Url.ToString();
@@ -92,9 +98,16 @@ namespace ZalteRia
                 {
                     string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                     var request = WebRequest.Create(imageUrl);
-                    var response = (HttpWebResponse)request.GetResponse();
-                    var responseStream = response.GetResponseStream();
-                    Image image = Image.FromStream(responseStream);
+                    Image image = null;
+                    try
+                    {
+                        using var response = (HttpWebResponse)request.GetResponse();
+                        var responseStream = response.GetResponseStream();
+                        image = Image.FromStream(responseStream);
+                    }
+                    catch (WebException)
+                    {
+                    }
                     ToolStripButton8.Image = image;
                 }
             }
@@ -102,59 +115,79 @@ namespace ZalteRia
 
 
 
-            var baseUri1 = new Uri(Book1.ToolTipText);
-            if (baseUri1.HostNameType == UriHostNameType.Dns)
+            if (Uri.TryCreate(Book1.ToolTipText, UriKind.Absolute, out var baseUri1) && baseUri1.HostNameType == UriHostNameType.Dns)
             {
                 string imageUrl = "http://" + baseUri1.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 Book1.Image = image;
 
             }
 
 
-            var baseUri2 = new Uri(Book2.ToolTipText);
-            if (baseUri2.HostNameType == UriHostNameType.Dns)
+            if (Uri.TryCreate(Book2.ToolTipText, UriKind.Absolute, out var baseUri2) && baseUri2.HostNameType == UriHostNameType.Dns)
             {
                 string imageUrl = "http://" + baseUri2.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 Book2.Image = image;
 
 
             }
 
 
-            var baseUri3 = new Uri(Book3.ToolTipText);
-            if (baseUri3.HostNameType == UriHostNameType.Dns)
+            if (Uri.TryCreate(Book3.ToolTipText, UriKind.Absolute, out var baseUri3) && baseUri3.HostNameType == UriHostNameType.Dns)
             {
                 string imageUrl = "http://" + baseUri3.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 Book3.Image = image;
 
 
             }
 
 
-            var baseUri4 = new Uri(Book4.ToolTipText);
-            if (baseUri4.HostNameType == UriHostNameType.Dns)
+            if (Uri.TryCreate(Book4.ToolTipText, UriKind.Absolute, out var baseUri4) && baseUri4.HostNameType == UriHostNameType.Dns)
             {
                 string imageUrl = "http://" + baseUri4.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 Book4.Image = image;
             }
         }
@@ -237,9 +270,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 ToolStripSplitButton1.Image = image;
             }
 
@@ -316,9 +356,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 ToolStripSplitButton1.Image = image;
             }
             Label1.Text = "Google";
@@ -390,9 +437,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 DictionaryToolStripMenuItem.Image = image;
                 ToolStripSplitButton1.Image = image;
             }
@@ -437,10 +491,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 ToolStripButton8.Image = image;
                 if (Operators.CompareString(Book1.ToolTipText, "", false) == 0)
                 {
@@ -450,7 +510,7 @@ namespace ZalteRia
                     Book1.Image = image;
                     MySettings.Default.Book1 = Book1.ToolTipText;
                     MySettings.Default.Empty1 = Book1.Text;
-                    MySettings.Default.Image1 = Book1.Image.ToString();
+                    MySettings.Default.Image1 = Convert.ToString(Book1.Image);
                 }
                 else if (Operators.CompareString(Book2.ToolTipText, "", false) == 0)
                 {
@@ -576,9 +636,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 ToolStripSplitButton1.Image = image;
             }
         }
@@ -600,10 +667,16 @@ namespace ZalteRia
                 {
                     string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                     var request = WebRequest.Create(imageUrl);
-                    using var response = (HttpWebResponse)request.GetResponse();
-                    var responseStream = response.GetResponseStream();
-
-                    Image image = Image.FromStream(responseStream);
+                    Image image = null;
+                    try
+                    {
+                        using var response = (HttpWebResponse)request.GetResponse();
+                        var responseStream = response.GetResponseStream();
+                        image = Image.FromStream(responseStream);
+                    }
+                    catch (WebException)
+                    {
+                    }
                     ToolStripButton8.Image = image;
                     PictureBox1.Image = image;
                     var Item = new ToolStripMenuItem();
@@ -632,9 +705,16 @@ namespace ZalteRia
                 {
                     string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                     var request = WebRequest.Create(imageUrl);
-                    using var response = (HttpWebResponse)request.GetResponse();
-                    var responseStream = response.GetResponseStream();
-                    Image image = Image.FromStream(responseStream);
+                    Image image = null;
+                    try
+                    {
+                        using var response = (HttpWebResponse)request.GetResponse();
+                        var responseStream = response.GetResponseStream();
+                        image = Image.FromStream(responseStream);
+                    }
+                    catch (WebException)
+                    {
+                    }
                     ToolStripButton8.Image = image;
                 }
             }
@@ -646,10 +726,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri1.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 Book1.Image = image;
 
             }
@@ -659,10 +745,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri2.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 Book2.Image = image;
 
 
@@ -673,10 +765,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri3.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 Book3.Image = image;
 
 
@@ -687,10 +785,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri4.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 Book4.Image = image;
             }
 
@@ -699,9 +803,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri5.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 DictionaryToolStripMenuItem.Image = image;
             }
         }
@@ -716,9 +827,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 DictionaryToolStripMenuItem.Image = image;
             }
             var baseUri2 = new Uri("http://www.mdbg.net");
@@ -726,9 +844,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri2.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 TranslaterToolStripMenuItem.Image = image;
             }
         }
@@ -745,9 +870,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 ToolStripSplitButton1.Image = image;
             }
             Label1.Text = "MDBG Search";
@@ -775,10 +907,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 ToolStripButton8.Image = image;
                 if (Operators.CompareString(Book1.ToolTipText, "", false) == 0)
                 {
@@ -788,7 +926,7 @@ namespace ZalteRia
                     Book1.Image = image;
                     MySettings.Default.Book1 = Book1.ToolTipText;
                     MySettings.Default.Empty1 = Book1.Text;
-                    MySettings.Default.Image1 = Book1.Image.ToString();
+                    MySettings.Default.Image1 = Convert.ToString(Book1.Image);
                 }
                 else if (Operators.CompareString(Book2.ToolTipText, "", false) == 0)
                 {
@@ -831,10 +969,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 ToolStripButton8.Image = image;
                 if (Operators.CompareString(Book1.ToolTipText, "", false) == 0)
                 {
@@ -844,7 +988,7 @@ namespace ZalteRia
                     Book1.Image = image;
                     MySettings.Default.Book1 = Book1.ToolTipText;
                     MySettings.Default.Empty1 = Book1.Text;
-                    MySettings.Default.Image1 = Book1.Image.ToString();
+                    MySettings.Default.Image1 = Convert.ToString(Book1.Image);
                 }
                 else if (Operators.CompareString(Book2.ToolTipText, "", false) == 0)
                 {
@@ -892,9 +1036,16 @@ namespace ZalteRia
             {
                 string imageUrl = "http://" + baseUri.Host + "/favicon.ico";
                 var request = WebRequest.Create(imageUrl);
-                using var response = (HttpWebResponse)request.GetResponse();
-                var responseStream = response.GetResponseStream();
-                Image image = Image.FromStream(responseStream);
+                Image image = null;
+                try
+                {
+                    using var response = (HttpWebResponse)request.GetResponse();
+                    var responseStream = response.GetResponseStream();
+                    image = Image.FromStream(responseStream);
+                }
+                catch (WebException)
+                {
+                }
                 GoogleToolStripMenuItem.Image = image;
                 GoogleImageToolStripMenuItem.Image = image;
             }

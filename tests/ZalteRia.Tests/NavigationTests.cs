@@ -10,6 +10,7 @@ namespace ZalteRia.Tests
         [Fact]
         public void AnAddressTypedWithEnterLoadsItsPageAndIsKeptInTheHistory()
         {
+            MySettings.Default.Book1 = "http://gone.invalid/";
             var form = Start();
             form.webStatus.Text = "";
 
