@@ -78,7 +78,8 @@ namespace ZalteRia
                     Item.Text = WebBrowser1.DocumentTitle.ToString();
                     HistoryToolStripMenuItem.DropDownItems.Add(Item);
                     Item.Image = image;
-                    MySettings.Default.History.Add(WebBrowser1.Url.ToString());
+                    MySettings.Default.History.Add(WebBrowser1.DocumentTitle.ToString());
+                    MySettings.Default.URL.Add(WebBrowser1.Url.ToString());
                     MySettings.Default.Save();
                     MySettings.Default.Reload();
 
@@ -87,7 +88,6 @@ namespace ZalteRia
                     ToolStripButton8.ToolTipText = WebBrowser1.DocumentTitle;
                 }
             }
-            MySettings.Default.History.Add(WebBrowser1.Url.ToString());
             ToolStripComboBox1.Text = WebBrowser1.Url.ToString();
             ToolStripButton8.ToolTipText = WebBrowser1.DocumentTitle;
             Text = WebBrowser1.DocumentTitle + " - Elsadex WebBrowser";
@@ -283,15 +283,12 @@ namespace ZalteRia
                 ToolStripSplitButton1.Image = image;
             }
 
-            foreach (string URL in MySettings.Default.URL)
+            foreach (var (URL, History) in MySettings.Default.URL.Cast<string>().Zip(MySettings.Default.History.Cast<string>(), (URL, History) => (URL, History)))
             {
-                foreach (string History in MySettings.Default.History)
-                {
-                    var Item = new ToolStripMenuItem();
-                    Item.ToolTipText = URL.ToString();
-                    Item.Text = History.ToString();
-                    HistoryToolStripMenuItem.DropDownItems.Add(Item);
-                }
+                var Item = new ToolStripMenuItem();
+                Item.ToolTipText = URL.ToString();
+                Item.Text = History.ToString();
+                HistoryToolStripMenuItem.DropDownItems.Add(Item);
             }
 
             My.MyProject.Forms.Options.TextBox1.Text = MySettings.Default.Homepage;
@@ -694,7 +691,6 @@ namespace ZalteRia
                     ToolStripButton8.ToolTipText = WebBrowser1.DocumentTitle;
                 }
             }
-            MySettings.Default.History.Add(WebBrowser1.Url.ToString());
             ToolStripComboBox1.Text = WebBrowser1.Url.ToString();
             ToolStripButton8.ToolTipText = WebBrowser1.DocumentTitle;
             Text = WebBrowser1.DocumentTitle + " - Elsadex WebBrowser";

@@ -27,6 +27,7 @@ namespace ZalteRia.Tests
             MySettings.Default.Reload();
             Assert.Contains("www.example.org/news?day=1", MySettings.Default.History.Cast<string>());
             Assert.Contains("http://www.example.org/news?day=1", MySettings.Default.URL.Cast<string>());
+            Assert.Equal(MySettings.Default.URL.Count, MySettings.Default.History.Count);
         }
 
         [Fact]

@@ -15,6 +15,8 @@ namespace ZalteRia.Tests
             MySettings.Default.Homepage = "http://home.example/";
             MySettings.Default.History.Add("Saved page");
             MySettings.Default.URL.Add("http://saved.example/page");
+            MySettings.Default.History.Add("Saved other");
+            MySettings.Default.URL.Add("http://saved.example/other");
             MySettings.Default.Save();
             MySettings.Default.Reload();
 
@@ -29,6 +31,7 @@ namespace ZalteRia.Tests
             Assert.Equal("", form.Book2.ToolTipText);
             Assert.Equal("http://home.example/", MyProject.Forms.Options.TextBox1.Text);
             Assert.Contains(form.HistoryToolStripMenuItem.DropDownItems.Cast<ToolStripItem>(), item => item.Text == "Saved page" && item.ToolTipText == "http://saved.example/page");
+            Assert.DoesNotContain(form.HistoryToolStripMenuItem.DropDownItems.Cast<ToolStripItem>(), item => item.Text == "Saved other" && item.ToolTipText == "http://saved.example/page");
             Assert.Equal("www.google.com/ - Elsadex WebBrowser", form.Text);
         }
     }
