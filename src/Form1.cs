@@ -238,7 +238,7 @@ namespace ZalteRia
 
         private void WebBrowser1_Navigating(object sender, WebBrowserNavigatingEventArgs e)
         {
-            ToolStripComboBox1.Text = WebBrowser1.Url.ToString();
+            ToolStripComboBox1.Text = e.Url.ToString();
             Text = WebBrowser1.DocumentTitle + " - Elsadex WebBrowser";
         }
 
@@ -856,7 +856,7 @@ namespace ZalteRia
 
         private void WebBrowser1_Navigating1(object sender, WebBrowserNavigatingEventArgs e)
         {
-            ToolStripComboBox1.Text = WebBrowser1.Url.ToString();
+            ToolStripComboBox1.Text = e.Url.ToString();
         }
 
         private void TranslaterToolStripMenuItem_Click(object sender, EventArgs e)

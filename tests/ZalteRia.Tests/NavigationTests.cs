@@ -38,9 +38,12 @@ namespace ZalteRia.Tests
             form.ToolStripButton4.PerformClick();
             WaitForLoad(form);
             GoTo(form, "http://two.example/");
+            string addressWhileNavigating = null;
+            form.WebBrowser1.Navigating += (sender, e) => addressWhileNavigating = form.ToolStripComboBox1.Text;
 
             form.ToolStripButton1.PerformClick();
             WaitForLoad(form);
+            Assert.Equal("http://one.example/", addressWhileNavigating);
             Assert.Equal("one.example/ - Elsadex WebBrowser", form.Text);
             form.ToolStripButton2.PerformClick();
             WaitForLoad(form);
