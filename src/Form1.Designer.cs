@@ -767,7 +767,6 @@ namespace ZalteRia
             ContextMenuStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { BackToolStripMenuItem, ForwardToolStripMenuItem, AddToBookmarksToolStripMenuItem });
             ContextMenuStrip2.Name = "ContextMenuStrip2";
             ContextMenuStrip2.Size = new System.Drawing.Size(173, 70);
-            ContextMenuStrip2.Opening += new System.ComponentModel.CancelEventHandler(ContextMenuStrip2_Opening);
             // 
             // BackToolStripMenuItem
             // 

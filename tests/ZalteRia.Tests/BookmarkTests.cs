@@ -62,6 +62,9 @@ namespace ZalteRia.Tests
             MySettings.Default.Reload();
             Assert.Equal("", MySettings.Default.Book1);
             Assert.Equal("", MySettings.Default.Empty5);
+            form.ContextMenuStrip2.Show(form, Point.Empty);
+            form.ContextMenuStrip2.Close();
+            Assert.Equal("", form.Book1.ToolTipText);
             form.AddToBookmarksToolStripMenuItem.PerformClick();
             Assert.Equal("http://www.google.com/", form.Book1.ToolTipText);
         }
