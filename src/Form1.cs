@@ -371,17 +371,17 @@ namespace ZalteRia
         private void ToolStripButton7_Click(object sender, EventArgs e)
         {
             if (Operators.CompareString(Label1.Text, "MDBG Search", false) == 0)
-                WebBrowser1.Navigate("http://www.mdbg.net/chindict/chindict.php?page=worddictbasic&wdqb=" + ToolStripComboBox2.Text + "&wdrst=0&wdeac=1");
+                WebBrowser1.Navigate("http://www.mdbg.net/chindict/chindict.php?page=worddictbasic&wdqb=" + Uri.EscapeDataString(ToolStripComboBox2.Text) + "&wdrst=0&wdeac=1");
             if (Operators.CompareString(Label1.Text, "Google", false) == 0)
-                WebBrowser1.Navigate("http://www.google.com/search?hl=en&q=" + ToolStripComboBox2.Text + "&btnG=Google+Search&meta=");
+                WebBrowser1.Navigate("http://www.google.com/search?hl=en&q=" + Uri.EscapeDataString(ToolStripComboBox2.Text) + "&btnG=Google+Search&meta=");
             if (Operators.CompareString(Label1.Text, "Dictionary.com", false) == 0)
-                WebBrowser1.Navigate("http://dictionary.reference.com/browse/" + ToolStripComboBox2.Text);
+                WebBrowser1.Navigate("http://dictionary.reference.com/browse/" + Uri.EscapeDataString(ToolStripComboBox2.Text));
             if (Operators.CompareString(Label1.Text, "Yahoo", false) == 0)
-                WebBrowser1.Navigate("http://search.yahoo.com/search;_ylt=A0oGkws6PdxJWYMArZ2l87UF?p=" + ToolStripComboBox2.Text + "&fr=yfp-t-501&fr2=sfp&iscqry=");
+                WebBrowser1.Navigate("http://search.yahoo.com/search;_ylt=A0oGkws6PdxJWYMArZ2l87UF?p=" + Uri.EscapeDataString(ToolStripComboBox2.Text) + "&fr=yfp-t-501&fr2=sfp&iscqry=");
             if (Operators.CompareString(Label1.Text, "Google Images", false) == 0)
-                WebBrowser1.Navigate("http://images.google.com/images?hl=en&q=" + ToolStripComboBox2.Text + "&gbv=2&aq=f&oq=");
+                WebBrowser1.Navigate("http://images.google.com/images?hl=en&q=" + Uri.EscapeDataString(ToolStripComboBox2.Text) + "&gbv=2&aq=f&oq=");
             if (Operators.CompareString(Label1.Text, "Yahoo Images", false) == 0)
-                WebBrowser1.Navigate("http://images.search.yahoo.com/search/images?p=" + ToolStripComboBox2.Text + "&vc=&fr=yfp-t-501&toggle=1&cop=mss&ei=UTF-8&fp_ip=CN");
+                WebBrowser1.Navigate("http://images.search.yahoo.com/search/images?p=" + Uri.EscapeDataString(ToolStripComboBox2.Text) + "&vc=&fr=yfp-t-501&toggle=1&cop=mss&ei=UTF-8&fp_ip=CN");
         }
 
         private void TimerToolStripMenuItem_Click(object sender, EventArgs e)
