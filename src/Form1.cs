@@ -75,10 +75,10 @@ namespace ZalteRia
                     ToolStripButton8.Image = image;
                     var Item = new ToolStripMenuItem();
                     Item.ToolTipText = WebBrowser1.Url.ToString();
-                    Item.Text = WebBrowser1.DocumentTitle.ToString();
+                    Item.Text = WebBrowser1.DocumentTitle;
                     HistoryToolStripMenuItem.DropDownItems.Add(Item);
                     Item.Image = image;
-                    MySettings.Default.History.Add(WebBrowser1.DocumentTitle.ToString());
+                    MySettings.Default.History.Add(WebBrowser1.DocumentTitle);
                     MySettings.Default.URL.Add(WebBrowser1.Url.ToString());
                     MySettings.Default.Save();
                     MySettings.Default.Reload();
@@ -252,7 +252,7 @@ namespace ZalteRia
             float CurrentProgress = e.CurrentProgress;
             float MaximumProgress = e.MaximumProgress;
             if (MaximumProgress > 0f && CurrentProgress >= 0f)
-                webProgress.Value = Math.Min(100, (int)Math.Round((double)(CurrentProgress / MaximumProgress * 100f)));
+                webProgress.Value = Math.Min(100, (int)Math.Round(CurrentProgress / MaximumProgress * 100f));
         }
 
         private void Form_MouseMove(int Button, int Shift, float X, float Y)
@@ -286,8 +286,8 @@ namespace ZalteRia
             foreach (var (URL, History) in MySettings.Default.URL.Cast<string>().Zip(MySettings.Default.History.Cast<string>(), (URL, History) => (URL, History)))
             {
                 var Item = new ToolStripMenuItem();
-                Item.ToolTipText = URL.ToString();
-                Item.Text = History.ToString();
+                Item.ToolTipText = URL;
+                Item.Text = History;
                 HistoryToolStripMenuItem.DropDownItems.Add(Item);
             }
 
@@ -678,10 +678,10 @@ namespace ZalteRia
                     PictureBox1.Image = image;
                     var Item = new ToolStripMenuItem();
                     Item.ToolTipText = WebBrowser1.Url.ToString();
-                    Item.Text = WebBrowser1.DocumentTitle.ToString();
+                    Item.Text = WebBrowser1.DocumentTitle;
                     HistoryToolStripMenuItem.DropDownItems.Add(Item);
                     Item.Image = image;
-                    MySettings.Default.History.Add(WebBrowser1.DocumentTitle.ToString());
+                    MySettings.Default.History.Add(WebBrowser1.DocumentTitle);
                     MySettings.Default.URL.Add(WebBrowser1.Url.ToString());
                     MySettings.Default.Save();
                     MySettings.Default.Reload();
@@ -1052,7 +1052,7 @@ namespace ZalteRia
             float CurrentProgress = e.CurrentProgress;
             float MaximumProgress = e.MaximumProgress;
             if (MaximumProgress > 0f && CurrentProgress >= 0f)
-                webProgress.Value = Math.Min(100, (int)Math.Round((double)(CurrentProgress / MaximumProgress * 100f)));
+                webProgress.Value = Math.Min(100, (int)Math.Round(CurrentProgress / MaximumProgress * 100f));
         }
     }
 }
