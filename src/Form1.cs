@@ -65,7 +65,7 @@ namespace ZalteRia
                     Image image = null;
                     try
                     {
-                        using var response = (HttpWebResponse)request.GetResponse();
+                        using var response = request.GetResponse();
                         var responseStream = response.GetResponseStream();
                         image = Image.FromStream(responseStream);
                     }
@@ -101,7 +101,7 @@ namespace ZalteRia
                     Image image = null;
                     try
                     {
-                        using var response = (HttpWebResponse)request.GetResponse();
+                        using var response = request.GetResponse();
                         var responseStream = response.GetResponseStream();
                         image = Image.FromStream(responseStream);
                     }
@@ -122,7 +122,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -141,7 +141,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -161,7 +161,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -181,7 +181,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -273,7 +273,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -356,7 +356,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -437,7 +437,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -491,7 +491,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -636,7 +636,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -667,7 +667,7 @@ namespace ZalteRia
                     Image image = null;
                     try
                     {
-                        using var response = (HttpWebResponse)request.GetResponse();
+                        using var response = request.GetResponse();
                         var responseStream = response.GetResponseStream();
                         image = Image.FromStream(responseStream);
                     }
@@ -704,7 +704,7 @@ namespace ZalteRia
                     Image image = null;
                     try
                     {
-                        using var response = (HttpWebResponse)request.GetResponse();
+                        using var response = request.GetResponse();
                         var responseStream = response.GetResponseStream();
                         image = Image.FromStream(responseStream);
                     }
@@ -725,7 +725,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -744,7 +744,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -764,7 +764,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -784,7 +784,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -802,7 +802,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -826,7 +826,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -843,7 +843,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -869,7 +869,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -906,7 +906,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -968,7 +968,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
@@ -1035,7 +1035,7 @@ namespace ZalteRia
                 Image image = null;
                 try
                 {
-                    using var response = (HttpWebResponse)request.GetResponse();
+                    using var response = request.GetResponse();
                     var responseStream = response.GetResponseStream();
                     image = Image.FromStream(responseStream);
                 }
